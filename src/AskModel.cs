@@ -106,6 +106,6 @@ namespace Cross.Models
         [ComeField("sInsertTime")]
         [HasNewName(false)]
         [DataMember]
-        public virtual string sInsertTime { get; set; }=bstcs.Util.DateTimeEx.GetCurTime();
+        public virtual string sInsertTime { get; set; }=DateTimeEx.GetCurTime();
     }
 }

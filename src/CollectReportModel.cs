@@ -116,6 +116,6 @@ namespace Cross.Models
         [HasNewName(false)]
         [Remark("采集时间")]
         [DataMember]
-        public virtual string sInsertTime { get; set; }=bstcs.Util.DateTimeEx.GetCurTime();
+        public virtual string sInsertTime { get; set; }=DateTimeEx.GetCurTime();
     }
 }

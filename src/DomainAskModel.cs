@@ -111,6 +111,6 @@ namespace Cross.Models
         [HasNewName(false)]
         [Remark("插入时间")]
         [DataMember]
-        public virtual string sInsertTime { get; set; }=bstcs.Util.DateTimeEx.GetCurTime();
+        public virtual string sInsertTime { get; set; }=DateTimeEx.GetCurTime();
     }
 }
