@@ -107,8 +107,8 @@ namespace Cross.Models
         [DataMember]
         public virtual string sRemark { get; set; }="";
         /// <summary>
-        /// Unlike the other tables' insert time, this column carries a limit argument of 0. Its
-        /// value is taken at construction, from the current time.
+        /// Like Product2024's and unlike the other tables' insert time, this column carries a limit
+        /// argument of 0. Its value is taken at construction, from the current time.
         /// </summary>
         [CharsCountLimit(0)]
         [ComeFrom("collectreport")]
